@@ -1,6 +1,5 @@
 // Plain stand-in for the part of Silverlight's runtime (a browser plug-in, served by no registry) that
 // 3ViewMultiBindSL calls, with the public calls by which the plug-in drives the app.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Input;
